@@ -5,9 +5,9 @@ using System.Web.Services;
 public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     private void OnsaveCustomerOperationCompleted(object arg) {
-        if ((this.bt != null)) {
+        if ((this.saveCustomerCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bt(this, new saveCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.saveCustomerCompleted(this, new saveCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -51,9 +51,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OndeleteCustomerOperationCompleted(object arg) {
-        if ((this.bu != null)) {
+        if ((this.deleteCustomerCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bu(this, new deleteCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.deleteCustomerCompleted(this, new deleteCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -91,9 +91,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OndeleteCustomerByRecordIDOperationCompleted(object arg) {
-        if ((this.bv != null)) {
+        if ((this.deleteCustomerByRecordIDCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bv(this, new deleteCustomerByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.deleteCustomerByRecordIDCompleted(this, new deleteCustomerByRecordIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -131,9 +131,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OncancelSaveCustomerOperationCompleted(object arg) {
-        if ((this.bw != null)) {
+        if ((this.cancelSaveCustomerCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bw(this, new cancelSaveCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.cancelSaveCustomerCompleted(this, new cancelSaveCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -177,9 +177,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnpromoteCustomerOperationCompleted(object arg) {
-        if ((this.bx != null)) {
+        if ((this.promoteCustomerCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bx(this, new promoteCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.promoteCustomerCompleted(this, new promoteCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -217,9 +217,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnaddGlobalCustomerOperationCompleted(object arg) {
-        if ((this.bz != null)) {
+        if ((this.addGlobalCustomerCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bz(this, new addGlobalCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addGlobalCustomerCompleted(this, new addGlobalCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -260,9 +260,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetLinksForItemOperationCompleted(object arg) {
-        if ((this.ca != null)) {
+        if ((this.getLinksForItemCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ca(this, new getLinksForItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getLinksForItemCompleted(this, new getLinksForItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -300,9 +300,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetLinksForDefectOperationCompleted(object arg) {
-        if ((this.cb != null)) {
+        if ((this.getLinksForDefectCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cb(this, new getLinksForDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getLinksForDefectCompleted(this, new getLinksForDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -340,9 +340,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetLinkOperationCompleted(object arg) {
-        if ((this.cc != null)) {
+        if ((this.getLinkCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cc(this, new getLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getLinkCompleted(this, new getLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -380,9 +380,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnaddLinkOperationCompleted(object arg) {
-        if ((this.cd != null)) {
+        if ((this.addLinkCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cd(this, new addLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addLinkCompleted(this, new addLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -420,9 +420,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OndeleteLinkOperationCompleted(object arg) {
-        if ((this.ce != null)) {
+        if ((this.deleteLinkCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ce(this, new deleteLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.deleteLinkCompleted(this, new deleteLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -460,9 +460,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OneditLinkOperationCompleted(object arg) {
-        if ((this.cf != null)) {
+        if ((this.editLinkCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cf(this, new editLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.editLinkCompleted(this, new editLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -500,9 +500,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnsaveLinkOperationCompleted(object arg) {
-        if ((this.cg != null)) {
+        if ((this.saveLinkCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cg(this, new saveLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.saveLinkCompleted(this, new saveLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -540,9 +540,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OncancelSaveLinkOperationCompleted(object arg) {
-        if ((this.ch != null)) {
+        if ((this.cancelSaveLinkCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ch(this, new cancelSaveLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.cancelSaveLinkCompleted(this, new cancelSaveLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -577,9 +577,9 @@ public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetTestVariantTypesOperationCompleted(object arg) {
-        if ((this.ci != null)) {
+        if ((this.getTestVariantTypesCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ci(this, new getTestVariantTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getTestVariantTypesCompleted(this, new getTestVariantTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

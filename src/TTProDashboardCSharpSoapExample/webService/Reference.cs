@@ -1,4 +1,3 @@
-namespace TestTrackProDashboard {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -589,4 +588,3 @@ namespace TestTrackProDashboard {
             this.getDefectAttachmentAsync(cookie, pszArchiveName, null);
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace TestTrackProDashboard.ttsoapcgi {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -691,6 +690,5 @@ namespace TestTrackProDashboard.ttsoapcgi {
                         pUser}, this.addUserOperationCompleted, userState);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace TestTrackProDashboard.TestTrack {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -8,22 +7,6 @@ namespace TestTrackProDashboard.TestTrack {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ttsoapcgi", Namespace="urn:testtrack-interface")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CItemWithDBRecordId))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CProjectDataOption))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CFilter))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CFieldValue))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CRecordRowSoap))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CRecordData))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CDatabaseTable))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CTableColumn))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CUserLicense))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CTableField))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CEventDefinition))]
     public partial class ttsoapcgi : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback deleteTestRunByRecordIDOperationCompleted;
@@ -717,6 +700,5 @@ namespace TestTrackProDashboard.TestTrack {
                         folderPath}, this.deleteFolderOperationCompleted, userState);
         }
     }
-}
 
 #pragma warning restore 1591

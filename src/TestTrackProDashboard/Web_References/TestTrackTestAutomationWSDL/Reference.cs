@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace TestTrackProDashboard.TestTrackTestAutomationWSDL {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -567,6 +566,5 @@ namespace TestTrackProDashboard.TestTrackTestAutomationWSDL {
             this.deleteTestRunByRecordIDAsync(cookie, recordID, null);
         }
     }
-}
 
 #pragma warning restore 1591
