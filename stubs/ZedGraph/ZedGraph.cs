@@ -223,18 +223,17 @@ namespace ZedGraph.Web
 			p_writer.Write( "<div class=\"zedgraph\"><h3>" + HttpUtility.HtmlEncode( gp.Title.Text ) + "</h3><ul>" );
 			foreach ( CurveItem item in gp.CurveList )
 			{
-				p_writer.Write( "<li>" + HttpUtility.HtmlEncode( item.Label ) + ":" );
-				foreach ( PointPair pp in item.Points )
-				{
-					string	str = pp.Y.ToString( CultureInfo.InvariantCulture );
+				string	str = item.Label + ": ";
 
-					if ( pp.Tag != null && pp.Tag != item.Label )
-					{
-						str = pp.Tag + " " + str;
-					}
-					p_writer.Write( " " + HttpUtility.HtmlEncode( str ) );
+				for ( int i = 0; i < item.Points.Count; i++ )
+				{
+					PointPair	pp = item.Points[i];
+
+					str += ( i > 0 ? "; " : "" )
+						+ ( pp.Tag != null && pp.Tag != item.Label ? pp.Tag + ": " : "" )
+						+ pp.Y.ToString( CultureInfo.InvariantCulture );
 				}
-				p_writer.Write( "</li>" );
+				p_writer.Write( "<li>" + HttpUtility.HtmlEncode( str ) + "</li>" );
 			}
 			p_writer.Write( "</ul></div>" );
 		}

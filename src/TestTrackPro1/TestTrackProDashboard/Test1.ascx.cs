@@ -203,7 +203,7 @@ namespace LorroDex
 				buildPieChart( p_mp[0],
 								m_engine.getGroupCountForField( "Product",
 																m_strPrj,
-																""),
+																m_strFltr),
 								"Defect Count By Product" );
 
 				p_mp.AxisChange( p_g );
@@ -222,7 +222,7 @@ namespace LorroDex
 				buildPieChart( p_mp[0],
 								m_engine.getGroupCountForField( "Type",
 																m_strPrj,
-																""),
+																m_strFltr),
 								"Defect Count By Type" );
 
 				p_mp.AxisChange( p_g );
@@ -241,7 +241,7 @@ namespace LorroDex
 				buildBarChart( p_mp[0],
 								m_engine.getGroupCountForField( "Status",
 																m_strPrj,
-																""),
+																m_strFltr),
 								"Defects By Status" );
 
 				p_mp.AxisChange( p_g );
@@ -261,7 +261,7 @@ namespace LorroDex
 								buildTimeSeries(
 								m_engine.getGroupCountForField( "Date Entered",
 																m_strPrj,
-																"")),
+																m_strFltr)),
 								"Defects Created By Date" );
 
 				p_mp.AxisChange( p_g );
