@@ -38,16 +38,11 @@ namespace ZedGraph
 
 	public class Fill
 	{
-		public Color Color1;
-		public Color Color2;
-		public float Angle;
 		public FillType Type = FillType.Brush;
 
+		// Colours and angle only paint a picture, which this stand-in does not draw.
 		public Fill( Color p_color1, Color p_color2, float p_fAngle )
 		{
-			Color1 = p_color1;
-			Color2 = p_color2;
-			Angle = p_fAngle;
 		}
 	}
 
@@ -91,13 +86,11 @@ namespace ZedGraph
 
 	public class PointPair
 	{
-		public double X;
 		public double Y;
 		public string Tag;
 
 		public PointPair( double p_dX, double p_dY, string p_strTag )
 		{
-			X = p_dX;
 			Y = p_dY;
 			Tag = p_strTag;
 		}
@@ -110,14 +103,12 @@ namespace ZedGraph
 	public class CurveItem
 	{
 		public string Label;
-		public Color Color;
 		public PointPairList Points;
 
 		public CurveItem( string p_strLabel, PointPairList p_ppl, Color p_color )
 		{
 			Label = p_strLabel;
 			Points = p_ppl;
-			Color = p_color;
 		}
 	}
 
