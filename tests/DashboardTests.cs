@@ -31,7 +31,7 @@ public class DashboardTests
 	}
 
 	[Fact]
-	public void Page_WithFilter_CountsOnlyThatFiltersDefects()
+	public void Page_WithFilter_CountsOnlyThatFiltersDefects_AndShowsWhyAnUnknownFilterFails()
 	{
 		string	html = fetch( "?Fltr=Dashboard%20Defects" );
 
@@ -39,6 +39,12 @@ public class DashboardTests
 		Assert.Contains( "<li>Open: 2</li>", html );
 		Assert.Contains( "<li>Closed: 1</li>", html );
 		Assert.Contains( "<li>Defects Created: Jan, 2026: 2; Feb, 2026: 2</li>", html );
+		Assert.DoesNotContain( "Failed:", html );
+
+		html = fetch( "?Fltr=No%20Such%20Filter" );
+
+		Assert.Contains( "<br/>RenderGraph0 Failed: getGroupCountForField: ", html );
+		Assert.Contains( "<br/>RenderGraph3 Failed: getGroupCountForField: ", html );
 	}
 
 	class Probe : LorroDex.TestTrackProDashboard

@@ -188,10 +188,7 @@ namespace LorroDex
 			}
 			finally
 			{
-				if ( m_lblStatus.Text.Length > 0 )
-				{
-					Controls.Add( m_lblStatus );
-				}
+				Controls.Add( m_lblStatus );
 			}
 		}
 
@@ -207,10 +204,15 @@ namespace LorroDex
 								"Defect Count By Product" );
 
 				p_mp.AxisChange( p_g );
+
+				if ( m_engine.lastError().Length > 0 )
+				{
+					throw new Exception( m_engine.lastError() );
+				}
 			}
 			catch ( Exception e )
 			{
-				m_lblStatus.Text += "RenderGraph0 Failed: " + e.Message;
+				m_lblStatus.Text += "<br/>RenderGraph0 Failed: " + HttpUtility.HtmlEncode( e.Message );
 			}
 		}
 
@@ -226,10 +228,15 @@ namespace LorroDex
 								"Defect Count By Type" );
 
 				p_mp.AxisChange( p_g );
+
+				if ( m_engine.lastError().Length > 0 )
+				{
+					throw new Exception( m_engine.lastError() );
+				}
 			}
 			catch ( Exception e )
 			{
-				m_lblStatus.Text += "RenderGraph1 Failed: " + e.Message;
+				m_lblStatus.Text += "<br/>RenderGraph1 Failed: " + HttpUtility.HtmlEncode( e.Message );
 			}
 		}
 
@@ -245,10 +252,15 @@ namespace LorroDex
 								"Defects By Status" );
 
 				p_mp.AxisChange( p_g );
+
+				if ( m_engine.lastError().Length > 0 )
+				{
+					throw new Exception( m_engine.lastError() );
+				}
 			}
 			catch ( Exception e )
 			{
-				m_lblStatus.Text += "RenderGraph2 Failed: " + e.Message;
+				m_lblStatus.Text += "<br/>RenderGraph2 Failed: " + HttpUtility.HtmlEncode( e.Message );
 			}
 		}
 
@@ -265,10 +277,15 @@ namespace LorroDex
 								"Defects Created By Date" );
 
 				p_mp.AxisChange( p_g );
+
+				if ( m_engine.lastError().Length > 0 )
+				{
+					throw new Exception( m_engine.lastError() );
+				}
 			}
 			catch ( Exception e )
 			{
-				m_lblStatus.Text += "RenderGraph3 Failed: " + e.Message;
+				m_lblStatus.Text += "<br/>RenderGraph3 Failed: " + HttpUtility.HtmlEncode( e.Message );
 			}
 		}
 
