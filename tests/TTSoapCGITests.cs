@@ -73,7 +73,7 @@ public class TTSoapCGITests
 	}
 
 	[Fact]
-	public void Errors_LeaveAnEmptyResult_AndLastErrorNamesTheCall()
+	public void Errors_LeaveAnEmptyResult_AndLastErrorNamesTheCall_UntilACallSucceeds()
 	{
 		TTSoapCGI	tt = Server.Engine( "wrong" );
 
@@ -90,5 +90,18 @@ public class TTSoapCGITests
 
 		Assert.Equal( 0, tt.getDefectList( Server.Project, "No Such Filter" ).Rows.Count );
 		Assert.StartsWith( "getDefectList: ", tt.lastError() );
+
+		tt.getFilterList( Server.Project );
+		Assert.Equal( "", tt.lastError() );
+
+		Assert.Empty( tt.getDropDownList( Server.Project, "No Such Field" ) );
+		Assert.StartsWith( "getDropDownList: ", tt.lastError() );
+
+		tt.getProjectList();
+		Assert.Equal( "", tt.lastError() );
+
+		tt.getDropDownList( Server.Project, "No Such Field" );
+		tt.getDropDownList( Server.Project, "Status" );
+		Assert.Equal( "", tt.lastError() );
 	}
 }

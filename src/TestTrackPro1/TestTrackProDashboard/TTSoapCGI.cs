@@ -61,6 +61,8 @@ public class TTSoapCGI
 										new ArrayList();
 		try
 		{
+			m_strLastError = "";
+
 			CProject[]			aproject;
 
 			aproject =
@@ -87,6 +89,8 @@ public class TTSoapCGI
 
 		try
 		{
+			m_strLastError = "";
+
 			if ( login( p_strProject ) == true )
 			{
 				CFilter[]			afilter;
@@ -251,6 +255,8 @@ public class TTSoapCGI
 
 		try
 		{
+			m_strLastError = "";
+
 			if ( login( p_strProject ) == true )
 			{
 				CFieldValue[]		afv;
