@@ -8,7 +8,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 ROOT=$PWD
 RUN=$ROOT/.run
-PAGE=$ROOT/src/TestTrackPro1/Dashboard
+PAGE=$ROOT/src/Dashboard
 TT=$ROOT/stubs/ttsoapcgi
 PAGE_PORT=${PAGE_PORT:-8080}
 TT_PORT=${TT_PORT:-8081}
