@@ -19,7 +19,7 @@ namespace LorroDex
 		private string m_strUrl = "";
 
 		[WebBrowsable(true),
-		Category("TTP Connection"),
+		Category( c_strConfigCategory ),
 		WebDisplayName("URL:"),
 		WebDescription("URL to the ttsoapcgi.exe"),
 		Personalizable( PersonalizationScope.User )]
@@ -39,7 +39,7 @@ namespace LorroDex
 
 		private string m_strUsr = "";
 
-		[Category( "TTP Connection" ),
+		[Category( c_strConfigCategory ),
 		Personalizable( PersonalizationScope.User ),
 		WebBrowsable( true ),
 		WebDisplayName( "User:" ),
@@ -62,7 +62,7 @@ namespace LorroDex
 
 		[Personalizable( PersonalizationScope.User ),
 		WebBrowsable( true ),
-		Category( "TTP Connection" ),
+		Category( c_strConfigCategory ),
 		WebDisplayName( "Password:" ),
 		WebDescription( "TTP password" )]
 		public string
@@ -82,7 +82,7 @@ namespace LorroDex
 		private string m_strPrj = "";
 
 		[WebBrowsable( true ),
-		Category( "TTP Connection" ),
+		Category( c_strConfigCategory ),
 		WebDisplayName( "Project:" ),
 		WebDescription( "TTP project" ),
 		Personalizable( PersonalizationScope.User )]
@@ -103,7 +103,7 @@ namespace LorroDex
 		private string m_strFltr = "";
 
 		[WebBrowsable( true ),
-		Category( "TTP Connection" ),
+		Category( c_strConfigCategory ),
 		WebDisplayName( "Filter (optional, but recommended):" ),
 		WebDescription( "TTP filter" ),
 		Personalizable( PersonalizationScope.User )]
@@ -563,10 +563,6 @@ namespace LorroDex
 			}
 		}
 
-		[Localizable(true),
-		Category( "Appearance" ),
-		DefaultValue( "" ),
-		Bindable( true )]
 		private const string c_strConfigCategory = "TTP Connection";
 	}
 }
