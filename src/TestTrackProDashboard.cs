@@ -483,15 +483,15 @@ namespace LorroDex
 			}
 
 			SortedList	sl = new SortedList();
-			try
+			IEnumerator		ide = p_htData.Keys.GetEnumerator();
+
+			ide.MoveNext();
+
+			for ( int idx = 0;
+				idx < p_htData.Keys.Count;
+				idx++, ide.MoveNext() )
 			{
-				IEnumerator		ide = p_htData.Keys.GetEnumerator();
-
-				ide.MoveNext();
-
-				for ( int idx = 0;
-					idx < p_htData.Keys.Count;
-					idx++ )
+				try
 				{
 					DateTime	key = Convert.ToDateTime( ide.Current );
 
@@ -503,12 +503,10 @@ namespace LorroDex
 												Convert.ToInt32( p_htData[ide.Current] ) ) );
 					else
 						((TimeSeries)sl[key]).m_dValue += Convert.ToInt32( p_htData[ide.Current] );
-
-					ide.MoveNext();
 				}
-			}
-			catch ( Exception )
-			{
+				catch ( Exception )
+				{
+				}
 			}
 
 			return sl;

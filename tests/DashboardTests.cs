@@ -62,11 +62,12 @@ public class DashboardTests
 	}
 
 	[Fact]
-	public void TimeSeries_AddsDaysOfAMonthAndOrdersMonthsByDate()
+	public void TimeSeries_AddsDaysOfAMonthAndOrdersMonthsByDate_AndLeavesOutAnUndatedNA()
 	{
 		Hashtable	ht = new Hashtable();
 
 		ht.Add( "1/20/2026", 2 );
+		ht.Add( "N/A", 7 );
 		ht.Add( "12/3/2025", 1 );
 		ht.Add( "1/5/2026", 3 );
 		ht.Add( "2/1/2025", 4 );
